@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Pentomino2D.Properties;
 
 namespace Pentomino2D
 {

@@ -11,8 +11,8 @@ namespace Pentomino2D
 		/// </summary>
 		private void button387_Click(object sender, EventArgs e)
 		{
-			// Clicks change the board only while LoesenIstFertig is true. Otherwise this handler
-			// leaves everything as it is.
+			// Clicks change the board only while LoesenIstFertig is true. Otherwise only clear3
+			// at the end runs.
 			if (LoesenIstFertig)
 			{
 				// clear2 runs before the colour test, so the White check below sees the button as
@@ -91,6 +91,7 @@ namespace Pentomino2D
 					}
 				}
 			}
+			clear3();
 		}
 
 		/// <summary>

@@ -445,6 +445,7 @@ namespace Pentomino2D
                     }
                 }
             }
+            clear3();
         }
 
         /// <summary>

@@ -100,6 +100,17 @@ namespace Pentomino2D
 
         private void btnEindeutigeVorgaben_Click(object sender, EventArgs e)
         {
+            if (AnzahlGesetzterFelder == 60)
+            {
+                for (int steinId = 1; steinId <= 12; steinId++)
+                {
+                    EindeutigeVorgabenSuchen(steinId);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Die Anzahl gesetzter Felder muss 60 sein");
+            }
         }
 
         private void btnStein1_Click(object sender, EventArgs e)
@@ -269,7 +280,7 @@ namespace Pentomino2D
                 // Koordinaten werden vorbereitet. indem die Position ermittelt wird und in koordinaten Array ablegt
                 for (int i = 0; i < 5; i++)
                 {
-                    // With 10 columns, index 23 gives row 3 and column 4. If fewer than five cells
+                    // With 10 columns, index 23 gives x 4 and y 3. If fewer than five cells
                     // are set, the unused slots stay 0 and show as 1, 1.
                     Koordinaten[2 * i] = buttontoX(Button[i]); // X Koordinate
                     Koordinaten[2 * i + 1] = buttontoY(Button[i]); // Y Koordinate
@@ -285,20 +296,19 @@ namespace Pentomino2D
 
         public int buttontoX (int button)
         {
-            // This gives the one-based row, even though the name says X.
-            return (button / Stein.Spaltenanzahl) + 1;
+            // X is the one-based column.
+            return (button % Stein.Spaltenanzahl) + 1;
         }
 
         public int buttontoY (int button)
         {
-            // This gives the one-based column, even though the name says Y.
-            return (button % Stein.Spaltenanzahl) + 1;
+            // Y is the one-based row.
+            return (button / Stein.Spaltenanzahl) + 1;
         }
 
         private void btnKoordinatenanzeige_Click(object sender, EventArgs e)
         {
-            // This shows cell indexes rather than row and column pairs.
-            buttonanzeige();
+            koordinatenanzeige();
         }
         public void buttonanzeige()
         {
