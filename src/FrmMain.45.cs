@@ -19,7 +19,7 @@ namespace Pentomino2D
         private static readonly Color[] Steinfarben = { Color.Red, Color.Orange, Color.Yellow, Color.LimeGreen, Color.Cyan, Color.RoyalBlue, Color.Magenta, Color.SaddleBrown, Color.Pink, Color.MediumPurple, Color.Olive, Color.Teal, Color.Gold };
 
         private System.ComponentModel.IContainer components = null;
-#pragma warning disable CS0169, CS0649 // die Felder und Steinbuttons setzt InitializeComponent über ihren Namen
+#pragma warning disable CS0169, CS0649 // die Feld- und Steinbuttons setzt InitializeComponent über ihren Namen
         private Button button1, button2, button3, button4, button5, button6, button7, button8, button9, button10, button11, button12, button13, button14, button15, button16, button17, button18, button19, button20;
         private Button button21, button22, button23, button24, button25, button26, button27, button28, button29, button30, button31, button32, button33, button34, button35, button36, button37, button38, button39, button40;
         private Button button41, button42, button43, button44, button45, button46, button47, button48, button49, button50, button51, button52, button53, button54, button55, button56, button57, button58, button59, button60;
@@ -45,11 +45,11 @@ namespace Pentomino2D
         private Button button441, button442, button443, button444, button445, button446, button447, button448, button449, button450, button451, button452, button453, button454, button455, button456, button457, button458, button459, button460;
         private Button button461, button462, button463, button464, button465, button466, button467, button468, button469, button470, button471, button472, button473, button474, button475, button476, button477, button478, button479, button480;
         private Button button481, button482, button483, button484, button485, button486, button487, button488, button489, button490, button491, button492, button493, button494, button495, button496, button497, button498, button499, button500;
+        private Button btnStein1, btnStein2, btnStein3, btnStein4, btnStein5, btnStein6, btnStein7, btnStein8, btnStein9, btnStein10, btnStein11, btnStein12;
 #pragma warning restore CS0169, CS0649
         private Label lbl_gesetzte_Felder;
         private TextBox textBoxKoordinaten;
         private Button btnLoesung, btnKoordinatenanzeige, btnEindeutigeVorgaben;
-        private Button btnStein1, btnStein2, btnStein3, btnStein4, btnStein5, btnStein6, btnStein7, btnStein8, btnStein9, btnStein10, btnStein11, btnStein12;
 
         public FrmMain()
         {
@@ -113,7 +113,8 @@ namespace Pentomino2D
         {
             for (int k = 0; k < Stein.Buttonanzahl; k++)
             {
-                Controls["button" + (k + 1)].BackColor = Spielfeld[k] ? Color.DimGray : Color.White;
+                // InitializeComponent legt button1 bis button500 als erste Controls an
+                Controls[k].BackColor = Spielfeld[k] ? Color.DimGray : Color.White;
             }
         }
 

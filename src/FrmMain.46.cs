@@ -144,8 +144,8 @@ namespace Pentomino2D
             }
             int anzahlSteine = anzahlFelder == 64 ? 13 : 12;
 
-            // Spalten: erst die gesetzten Felder, dann die Steine; nur die Felder hängen an der
-            // Wurzel, denn ein Stein muss nicht gelegt werden
+            // Spalten: erst die gesetzten Felder, dann die Steine; die Steine hängen nur an der
+            // Wurzel, wenn jeder gelegt werden muss (60 oder 64 Felder), sonst sind sie freiwillig
             Knoten wurzel = new Knoten();
             wurzel.Links = wurzel.Rechts = wurzel;
             Knoten[] spalten = new Knoten[anzahlFelder + anzahlSteine];
@@ -153,7 +153,7 @@ namespace Pentomino2D
             {
                 Knoten spalte = new Knoten();
                 spalte.Oben = spalte.Unten = spalte.Spalte = spalte.Links = spalte.Rechts = spalte;
-                if (i < anzahlFelder)
+                if (i < anzahlFelder || anzahlFelder == 60 || anzahlFelder == 64)
                 {
                     spalte.Rechts = wurzel;
                     spalte.Links = wurzel.Links;
