@@ -94,7 +94,7 @@ namespace Pentomino2D.Tests
         }
 
         [Fact]
-        public void Jedes_Feld_liegt_an_seinem_Platz_und_schaltet_nur_seinen_Eintrag()
+        public void Jedes_Feld_liegt_an_seinem_Platz_schaltet_nur_seinen_Eintrag_und_leert_die_Anzeige()
         {
             for (int k = 0; k < Stein.Buttonanzahl; k++)
             {
@@ -109,8 +109,10 @@ namespace Pentomino2D.Tests
                     Assert.Equal(Feld(k + 1 - Stein.Spaltenanzahl).Left, feld.Left);
                     Assert.True(feld.Top > Feld(k + 1 - Stein.Spaltenanzahl).Top);
                 }
+                form.Controls["textBoxKoordinaten"].Text = "alt";
                 Klicken("button" + (k + 1));
                 Assert.True(form.Spielfeld[k], "button" + (k + 1));
+                Assert.Equal("", form.Controls["textBoxKoordinaten"].Text); // clear3 lief
                 Assert.Equal(k + 1, form.Spielfeld.Count(gesetzt => gesetzt));
                 Assert.Equal(k + 1, form.AnzahlGesetzterFelder);
             }
