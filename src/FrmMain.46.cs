@@ -111,7 +111,7 @@ namespace Pentomino2D
         {
             foreach (int[] buttons in Lagen(steinId))
             {
-                int[] felder = buttons.Select(b => b - 1).ToArray();
+                int[] felder = buttons.Where(b => b != 0).Select(b => b - 1).ToArray();
                 if (felder.All(k => !Spielfeld[k]
                     && (k < Stein.Spaltenanzahl || !Spielfeld[k - Stein.Spaltenanzahl])
                     && (k + Stein.Spaltenanzahl >= Stein.Buttonanzahl || !Spielfeld[k + Stein.Spaltenanzahl])
