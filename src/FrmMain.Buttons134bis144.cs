@@ -4,19 +4,16 @@ namespace Pentomino2D
 	{
 		private void button134_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button134.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button134.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button134.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[133] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -33,8 +30,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[133] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -51,19 +47,16 @@ namespace Pentomino2D
 
 		private void button135_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button135.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button135.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button135.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[134] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -80,8 +73,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[134] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -98,19 +90,16 @@ namespace Pentomino2D
 
 		private void button136_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button136.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button136.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button136.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[135] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -127,8 +116,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[135] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -145,19 +133,16 @@ namespace Pentomino2D
 
 		private void button137_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button137.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button137.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button137.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[136] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -174,8 +159,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[136] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -192,19 +176,16 @@ namespace Pentomino2D
 
 		private void button138_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button138.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button138.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button138.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[137] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -221,8 +202,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[137] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -239,19 +219,16 @@ namespace Pentomino2D
 
 		private void button139_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button139.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button139.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button139.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[138] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -268,8 +245,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[138] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -286,19 +262,16 @@ namespace Pentomino2D
 
 		private void button140_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button140.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button140.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button140.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[139] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -315,8 +288,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[139] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -333,19 +305,16 @@ namespace Pentomino2D
 
 		private void button141_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button141.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button141.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button141.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[140] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -362,8 +331,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[140] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -380,19 +348,16 @@ namespace Pentomino2D
 
 		private void button142_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button142.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button142.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button142.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[141] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -409,8 +374,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[141] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -427,19 +391,16 @@ namespace Pentomino2D
 
 		private void button143_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button143.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button143.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button143.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[142] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -456,8 +417,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[142] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -474,19 +434,16 @@ namespace Pentomino2D
 
 		private void button144_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			bool loesenIstFertig = this.LoesenIstFertig;
-			if (loesenIstFertig)
+			if (this.LoesenIstFertig)
 			{
 				this.clear2();
-				bool flag = this.button144.BackColor == global::System.Drawing.Color.White;
-				if (flag)
+				if (this.button144.BackColor == global::System.Drawing.Color.White)
 				{
 					this.button144.BackColor = global::System.Drawing.Color.DimGray;
 					this.AnzahlGesetzterFelder++;
 					this.Spielfeld[143] = true;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag2 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag2)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
@@ -503,8 +460,7 @@ namespace Pentomino2D
 					this.AnzahlGesetzterFelder--;
 					this.Spielfeld[143] = false;
 					this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
-					bool flag3 = this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10;
-					if (flag3)
+					if (this.AnzahlGesetzterFelder == 60 || this.AnzahlGesetzterFelder == 64 || this.AnzahlGesetzterFelder == 55 || this.AnzahlGesetzterFelder == 50 || this.AnzahlGesetzterFelder == 45 || this.AnzahlGesetzterFelder == 40 || this.AnzahlGesetzterFelder == 35 || this.AnzahlGesetzterFelder == 30 || this.AnzahlGesetzterFelder == 25 || this.AnzahlGesetzterFelder == 20 || this.AnzahlGesetzterFelder == 15 || this.AnzahlGesetzterFelder == 10)
 					{
 						this.lbl_gesetzte_Felder.ForeColor = global::System.Drawing.Color.Green;
 						this.btnLoesung.BackColor = global::System.Drawing.Color.Green;
