@@ -16,7 +16,6 @@ namespace Pentomino2D
         private void button453_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // While LoesenIstFertig is false the whole toggle is skipped, so a click during
             // solving changes neither the color, the count nor Spielfeld. Only clear3 below still
@@ -31,13 +30,13 @@ namespace Pentomino2D
                 if (button453.BackColor == Color.White)
                 {
                     button453.BackColor = Color.DimGray;
-                    // Pre-increment, so cuc and the label both show the count after this cell is
-                    // added. For example, 9 marked before the click shows 10.
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    // The label shows the count after this cell is added. For example, 9 marked
+                    // before the click shows 10.
+                    this.AnzahlGesetzterFelder++;
                     // This must change together with the button color and the count. Otherwise
                     // Spielfeld, the counter and the board would disagree on what is marked.
                     Spielfeld[452] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // Green set: every multiple of 5 from 10 to 60, plus 64. Every other count is
                     // red, including 0, 5, 61 to 63 and anything above 64. The same list appears
                     // in the unmark branch and in every handler below, so change all of them
@@ -61,11 +60,11 @@ namespace Pentomino2D
                 else
                 {
                     button453.BackColor = Color.White;
-                    // Pre-decrement, so the label shows the count after removal. For example, 11
+                    // The label shows the count after removal. For example, 11
                     // marked before the click shows 10 and turns green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[452] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // The same test as when marking, because removing a cell can also reach or
                     // leave a fillable size. For example, 10 to 9 turns red.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -94,7 +93,6 @@ namespace Pentomino2D
         private void button454_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // When LoesenIstFertig is false, nothing below changes and the click only reaches
             // clear3.
@@ -105,10 +103,10 @@ namespace Pentomino2D
                 if (button454.BackColor == Color.White)
                 {
                     button454.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // Index is the button number minus one: 454 maps to 453.
                     Spielfeld[453] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // Green only for 10, 15, ..., 60 and 64. This must match the list in every
                     // other handler.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -130,9 +128,9 @@ namespace Pentomino2D
                     button454.BackColor = Color.White;
                     // The count goes down by one here, so it stays equal to the number of true
                     // entries only if every handler changes color, flag and count together.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[453] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -158,7 +156,6 @@ namespace Pentomino2D
         private void button455_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // Marking is locked while LoesenIstFertig is false. Only clear3 runs then.
             if (LoesenIstFertig == true)
@@ -168,10 +165,10 @@ namespace Pentomino2D
                 if (button455.BackColor == Color.White)
                 {
                     button455.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 455 minus one gives index 454.
                     Spielfeld[454] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // A count of 15 turns green and 16 turns red. Only 10 to 60 in steps of 5, and
                     // 64, are green.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -192,9 +189,9 @@ namespace Pentomino2D
                 {
                     button455.BackColor = Color.White;
                     // Unmarking 454 from 56 marked gives 55, which is green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[454] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -220,7 +217,6 @@ namespace Pentomino2D
         private void button456_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // A click while solving leaves color, count and Spielfeld untouched.
             if (LoesenIstFertig == true)
@@ -229,10 +225,10 @@ namespace Pentomino2D
                 if (button456.BackColor == Color.White)
                 {
                     button456.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 456 maps to index 455.
                     Spielfeld[455] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // Reaching 60 or 64 turns green, but 61 to 63 stay red.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
@@ -252,9 +248,9 @@ namespace Pentomino2D
                 {
                     button456.BackColor = Color.White;
                     // The count after removal is what the label and the color test see.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[455] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -280,7 +276,6 @@ namespace Pentomino2D
         private void button457_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // The toggle only happens while LoesenIstFertig is true.
             if (LoesenIstFertig == true)
@@ -289,10 +284,10 @@ namespace Pentomino2D
                 if (button457.BackColor == Color.White)
                 {
                     button457.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 457 maps to index 456.
                     Spielfeld[456] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // Same fixed list of fillable sizes as every other handler: 10, 15, ..., 60
                     // and 64.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -312,11 +307,11 @@ namespace Pentomino2D
                 else
                 {
                     button457.BackColor = Color.White;
-                    // Pre-decrement. For example, 21 marked before the click gives 20, which is
+                    // For example, 21 marked before the click gives 20, which is
                     // green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[456] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -342,7 +337,6 @@ namespace Pentomino2D
         private void button458_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // Locked while solving. The click then only reaches clear3.
             if (LoesenIstFertig == true)
@@ -351,10 +345,10 @@ namespace Pentomino2D
                 if (button458.BackColor == Color.White)
                 {
                     button458.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 458 maps to index 457.
                     Spielfeld[457] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // A count of 25 is green and 24 is red. Only the listed sizes pass.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
@@ -374,9 +368,9 @@ namespace Pentomino2D
                 {
                     button458.BackColor = Color.White;
                     // Removing a cell from 46 marked gives 45, which is green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[457] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -402,7 +396,6 @@ namespace Pentomino2D
         private void button459_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // No change to color, count or Spielfeld unless LoesenIstFertig is true.
             if (LoesenIstFertig == true)
@@ -411,10 +404,10 @@ namespace Pentomino2D
                 if (button459.BackColor == Color.White)
                 {
                     button459.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 459 maps to index 458.
                     Spielfeld[458] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // 64 is green as well as the multiples of 5 from 10 to 60. Keep this list
                     // identical across handlers.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -434,10 +427,10 @@ namespace Pentomino2D
                 else
                 {
                     button459.BackColor = Color.White;
-                    // The label text is set from cuc, which holds the value after the decrement.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    // The label text is set from the count after the decrement.
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[458] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -463,7 +456,6 @@ namespace Pentomino2D
         private void button460_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // A locked click only reaches clear3.
             if (LoesenIstFertig == true)
@@ -472,10 +464,10 @@ namespace Pentomino2D
                 if (button460.BackColor == Color.White)
                 {
                     button460.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 460 maps to index 459.
                     Spielfeld[459] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // For example, 30 marked is green and 31 is red.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
@@ -495,9 +487,9 @@ namespace Pentomino2D
                 {
                     button460.BackColor = Color.White;
                     // Unmarking from 36 marked gives 35, which is green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[459] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -523,7 +515,6 @@ namespace Pentomino2D
         private void button461_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // The toggle is skipped while solving is in progress.
             if (LoesenIstFertig == true)
@@ -532,10 +523,10 @@ namespace Pentomino2D
                 if (button461.BackColor == Color.White)
                 {
                     button461.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 461 maps to index 460.
                     Spielfeld[460] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // Green only on the listed sizes. A count of 0 or 5 stays red.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
@@ -554,10 +545,10 @@ namespace Pentomino2D
                 else
                 {
                     button461.BackColor = Color.White;
-                    // Pre-decrement, so cuc is the count after removal.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    // The label shows the count after removal.
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[460] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -583,7 +574,6 @@ namespace Pentomino2D
         private void button462_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // No state changes here unless LoesenIstFertig is true.
             if (LoesenIstFertig == true)
@@ -592,10 +582,10 @@ namespace Pentomino2D
                 if (button462.BackColor == Color.White)
                 {
                     button462.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 462 maps to index 461.
                     Spielfeld[461] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // A count of 40 turns green and 41 turns red.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
@@ -615,9 +605,9 @@ namespace Pentomino2D
                 {
                     button462.BackColor = Color.White;
                     // Unmarking from 51 marked gives 50, which is green.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[461] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
@@ -643,7 +633,6 @@ namespace Pentomino2D
         private void button463_Click(object sender, EventArgs e)
         {
             // Reihe 13
-            int cuc;
 
             // When locked, only clear3 runs for this click.
             if (LoesenIstFertig == true)
@@ -652,10 +641,10 @@ namespace Pentomino2D
                 if (button463.BackColor == Color.White)
                 {
                     button463.BackColor = Color.DimGray;
-                    cuc = ++this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder++;
                     // 463 maps to index 462.
                     Spielfeld[462] = true;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     // The same fillable list as every other handler: 10 to 60 in steps of 5, and
                     // 64.
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
@@ -676,9 +665,9 @@ namespace Pentomino2D
                 {
                     button463.BackColor = Color.White;
                     // The label and the color test both use the count after removal.
-                    cuc = --this.AnzahlGesetzterFelder;
+                    this.AnzahlGesetzterFelder--;
                     Spielfeld[462] = false;
-                    this.lbl_gesetzte_Felder.Text = cuc.ToString();
+                    this.lbl_gesetzte_Felder.Text = this.AnzahlGesetzterFelder.ToString();
                     if ((this.AnzahlGesetzterFelder == 60) || (this.AnzahlGesetzterFelder == 64) ||
                         (this.AnzahlGesetzterFelder == 55) || (this.AnzahlGesetzterFelder == 50) || (this.AnzahlGesetzterFelder == 45) || (this.AnzahlGesetzterFelder == 40) ||
                         (this.AnzahlGesetzterFelder == 35) || (this.AnzahlGesetzterFelder == 30) || (this.AnzahlGesetzterFelder == 25) || (this.AnzahlGesetzterFelder == 20) ||
